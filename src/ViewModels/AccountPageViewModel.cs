@@ -1,0 +1,10 @@
+namespace ValreLio.ViewModels
+{
+    public class AccountPageViewModel : BaseViewModel
+    {
+        public AccountPageViewModel()
+        {
+            Title = "Account";
+        }
+    }
+}
