@@ -5,8 +5,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using ValreLio.ViewModels;
-
 namespace ValreLio.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]

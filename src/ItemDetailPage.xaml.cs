@@ -3,7 +3,6 @@
  * ItemDetailViewModel.
  */
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 using ValreLio.ViewModels;
 
