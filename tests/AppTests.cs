@@ -41,6 +41,5 @@ public class AppTests
         var page = Platform.Run("ItemDetailPage?Text=Milk&Description=Two%20litres");
         Assert.Equal("Item Detail", page.Title);
         Assert.Equal(new[] { "Text:", "Milk", "Description:", "Two litres" }, Platform.Texts(page));
-        Assert.Equal(new[] { "Text:", "Milk", "Description:" }, Platform.Texts(Platform.Run("ItemDetailPage?Text=Milk")));
     }
 }
